@@ -200,7 +200,7 @@ namespace WinFormsApp1
             button1.TabIndex = 16;
             button1.Text = "ΣΥΝΟΛΟ";
             button1.UseVisualStyleBackColor = true;
-            button1.Click += button1_Click;
+            button1.Click += btnTotal_Click;
             // 
             // btnClear
             // 
