@@ -43,7 +43,7 @@ namespace WinFormsApp1
             btnCost = new Button();
             listBox1 = new ListBox();
             btnAdd = new Button();
-            button1 = new Button();
+            btnTotal = new Button();
             btnClear = new Button();
             ((System.ComponentModel.ISupportInitialize)numericUpDown1).BeginInit();
             SuspendLayout();
@@ -192,15 +192,15 @@ namespace WinFormsApp1
             btnAdd.UseVisualStyleBackColor = true;
             btnAdd.Click += btnAdd_Click;
             // 
-            // button1
+            // btnTotal
             // 
-            button1.Location = new Point(415, 177);
-            button1.Name = "button1";
-            button1.Size = new Size(75, 23);
-            button1.TabIndex = 16;
-            button1.Text = "ΣΥΝΟΛΟ";
-            button1.UseVisualStyleBackColor = true;
-            button1.Click += btnTotal_Click;
+            btnTotal.Location = new Point(415, 177);
+            btnTotal.Name = "btnTotal";
+            btnTotal.Size = new Size(75, 23);
+            btnTotal.TabIndex = 16;
+            btnTotal.Text = "ΣΥΝΟΛΟ";
+            btnTotal.UseVisualStyleBackColor = true;
+            btnTotal.Click += btnTotal_Click;
             // 
             // btnClear
             // 
@@ -218,7 +218,7 @@ namespace WinFormsApp1
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(800, 450);
             Controls.Add(btnClear);
-            Controls.Add(button1);
+            Controls.Add(btnTotal);
             Controls.Add(btnAdd);
             Controls.Add(listBox1);
             Controls.Add(btnCost);
@@ -258,7 +258,7 @@ namespace WinFormsApp1
         private Button btnCost;
         private ListBox listBox1;
         private Button btnAdd;
-        private Button button1;
+        private Button btnTotal;
         private Button btnClear;
     }
 }

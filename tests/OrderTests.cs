@@ -65,7 +65,7 @@ namespace WinFormsApp1.Tests
         {
             using var form = Open();
             AddTwo(form);
-            Press(form, "button1");
+            Press(form, "btnTotal");
             Assert.Equal("ΣΥΝΟΛΟ ΠΑΡΑΓΓΕΛΙΑΣ: 9.10 €", Result(form));
         }
 
@@ -74,11 +74,11 @@ namespace WinFormsApp1.Tests
         {
             using var form = Open();
             AddTwo(form);
-            Press(form, "button1");
+            Press(form, "btnTotal");
             Press(form, "btnClear");
             Assert.Empty(Lines(form));
             Assert.Equal("", Result(form));
-            Press(form, "button1");
+            Press(form, "btnTotal");
             Assert.Equal("ΣΥΝΟΛΟ ΠΑΡΑΓΓΕΛΙΑΣ: 0.00 €", Result(form));
         }
 
@@ -93,7 +93,7 @@ namespace WinFormsApp1.Tests
             Assert.Equal(1, PressClosingMessages(form, "btnAdd"));
             Assert.Equal("", Result(form));
             Assert.Empty(Lines(form));
-            Press(form, "button1");
+            Press(form, "btnTotal");
             Assert.Equal("ΣΥΝΟΛΟ ΠΑΡΑΓΓΕΛΙΑΣ: 0.00 €", Result(form));
         }
 
