@@ -37,7 +37,7 @@ namespace WinFormsApp1
             radioMedium = new RadioButton();
             radioLarge = new RadioButton();
             checkMilk = new CheckBox();
-            checkBox2 = new CheckBox();
+            checkSugar = new CheckBox();
             numericUpDown1 = new NumericUpDown();
             txtResult = new TextBox();
             btnCost = new Button();
@@ -137,15 +137,15 @@ namespace WinFormsApp1
             checkMilk.UseVisualStyleBackColor = true;
             checkMilk.CheckedChanged += checkMilk_CheckedChanged;
             // 
-            // checkBox2
+            // checkSugar
             // 
-            checkBox2.AutoSize = true;
-            checkBox2.Location = new Point(105, 215);
-            checkBox2.Name = "checkBox2";
-            checkBox2.Size = new Size(63, 19);
-            checkBox2.TabIndex = 10;
-            checkBox2.Text = "SUGAR";
-            checkBox2.UseVisualStyleBackColor = true;
+            checkSugar.AutoSize = true;
+            checkSugar.Location = new Point(105, 215);
+            checkSugar.Name = "checkSugar";
+            checkSugar.Size = new Size(63, 19);
+            checkSugar.TabIndex = 10;
+            checkSugar.Text = "SUGAR";
+            checkSugar.UseVisualStyleBackColor = true;
             // 
             // numericUpDown1
             // 
@@ -224,7 +224,7 @@ namespace WinFormsApp1
             Controls.Add(btnCost);
             Controls.Add(txtResult);
             Controls.Add(numericUpDown1);
-            Controls.Add(checkBox2);
+            Controls.Add(checkSugar);
             Controls.Add(checkMilk);
             Controls.Add(radioLarge);
             Controls.Add(radioMedium);
@@ -252,7 +252,7 @@ namespace WinFormsApp1
         private RadioButton radioMedium;
         private RadioButton radioLarge;
         private CheckBox checkMilk;
-        private CheckBox checkBox2;
+        private CheckBox checkSugar;
         private NumericUpDown numericUpDown1;
         private TextBox txtResult;
         private Button btnCost;

@@ -49,7 +49,7 @@ namespace WinFormsApp1
             if (checkMilk.Checked)
                 cost += 0.30;
 
-            if (checkBox2.Checked)
+            if (checkSugar.Checked)
                 cost += 0.20;
 
             // Ποσότητα
@@ -118,7 +118,7 @@ namespace WinFormsApp1
             if (checkMilk.Checked)
                 cost += 0.30;
 
-            if (checkBox2.Checked)
+            if (checkSugar.Checked)
                 cost += 0.20;
 
             // Ποσότητα
